@@ -8,7 +8,7 @@ public class Bolum : MonoBehaviour
     {
         List<int> tumSayilar = new List<int>();
         List<int> ikiyeBolunenler = new List<int>();
-        List<int> ucundeBolunenler = new List<int>();
+        List<int> ucuneBolunenler = new List<int>();
         List<int> dorduneBolunenler = new List<int>();
         List<int> besineBolunenler = new List<int>();
         for (int sayi = ilksayi; sayi <= ikincisayi; sayi++) 
@@ -20,7 +20,7 @@ public class Bolum : MonoBehaviour
             }
             if (sayi % 3 == 0) // 3'e bölünen sayılar
             {
-                ucundeBolunenler.Add(sayi);
+                ucuneBolunenler.Add(sayi);
             }
             if (sayi % 4 == 0) // 4'e bölünen sayılar
             {
@@ -34,7 +34,7 @@ public class Bolum : MonoBehaviour
         }
         print("Tüm Sayılar: " + string.Join(", ", tumSayilar));
         print("2'ye Bölünenler: " + string.Join(" - ", ikiyeBolunenler));
-        print("3'e Bölünenler: " + string.Join(" - ", ucundeBolunenler));
+        print("3'e Bölünenler: " + string.Join(" - ", ucuneBolunenler));
         print("4'e Bölünenler: " + string.Join(" - ", dorduneBolunenler));
         print("5'e Bölünenler: " + string.Join(" - ", besineBolunenler));
     }
